@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
+{
+	/// <summary>
+	/// 支付结果类型
+	/// </summary>
+	[DataContract]
+	[Serializable]
+	public enum ChargeCallbackResultType
+	{
+		/// <summary>
+		/// 支付成功
+		/// </summary>
+		Success = 0,
+		/// <summary>
+		/// 数字签名验证失败
+		/// </summary>
+		SignFail = 1,
+		/// <summary>
+		/// 请求数据不正确
+		/// </summary>
+		DataNotVerified = 2,
+		/// <summary>
+		/// 重复支付
+		/// </summary>
+		DuplicatePay = 3,
+		/// <summary>
+		/// 等待支付
+		/// </summary>
+		WaitPay = 4,
+		/// <summary>
+		/// 支付失败
+		/// </summary>
+		Fail = 999
+		
+	}
+}
