@@ -13,6 +13,7 @@ namespace ElectronicCommerce.Framework.Payment
         public PaymentExceptionType ExceptionType { get; private set; }
          
         public PaymentException(PaymentExceptionType exceptionType)
+            : base("")
         {
             this.ExceptionType = exceptionType;
         }

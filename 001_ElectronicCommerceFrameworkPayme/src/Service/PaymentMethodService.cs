@@ -6,10 +6,8 @@ using ElectronicCommerce.Framework.Payment.Configuration;
 using ElectronicCommerce.Framework.Configuration;
 using ElectronicCommerce.Framework.Payment.Contract.DataContract;
 using ElectronicCommerce.Framework.Reflection;
-using ElectronicCommerce.Framework.Payment.Session;
 using ElectronicCommerce.Framework.Payment.Data;
 using ElectronicCommerce.Framework.Payment.Utility;
-using ElectronicCommerce.Framework.Validation;
 using ElectronicCommerce.Framework.Payment.Contract.DataContract.Order;
 
 namespace ElectronicCommerce.Framework.Payment.Service

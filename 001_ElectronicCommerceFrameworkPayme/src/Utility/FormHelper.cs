@@ -19,8 +19,7 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 		private static readonly string HTML_FOOTER = "</body></html>";
 		private static readonly string HTML_FORMAT_FORM = "<form id=\"payform\" name=\"payform\" action=\"{0}\" method=\"POST\">{1}</form>";
         /// <summary>
-        /// Name and value are inserted without HTML encoding, so a quote in a value ends the
-        /// attribute early.
+        /// Name and value are HTML attribute encoded before they are inserted.
         /// </summary>
         private static readonly string HTML_FORMAT_INPUT = "<input type=\"hidden\" id=\"{0}\" name=\"{0}\" value=\"{1}\">" + Environment.NewLine;
 		/// <summary>
@@ -31,7 +30,7 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 		
 		public static string CreateHiddenField(string name, string value)
 		{
-			return string.Format(CultureInfo.InvariantCulture, HTML_FORMAT_INPUT, name, value);
+			return string.Format(CultureInfo.InvariantCulture, HTML_FORMAT_INPUT, HttpUtility.HtmlAttributeEncode(name), HttpUtility.HtmlAttributeEncode(value));
 		}
 
 		public static string CreateForm(string content,string action)

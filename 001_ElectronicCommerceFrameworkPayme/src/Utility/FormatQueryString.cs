@@ -41,12 +41,13 @@ namespace ElectronicCommerce.Framework.Payment.Utility
         ///<returns></returns>
         public static string GetQueryString(string strParaName, string strUrl, char strSplitChar)
         {
-            // A URL or query split on '&'; the value is taken from the first piece containing the
-            // name anywhere, so "id" also matches "orderid=…".
+            // A URL or query split on '&'; the value is taken from the first piece whose name, after
+            // any '?', is the one asked for.
             string[] containedUrlArr = strUrl.Split(strSplitChar);
             for (int i = 0; i < containedUrlArr.Length; i++)
             {
-                if (containedUrlArr[i].IndexOf(strParaName) >= 0)
+                string name = containedUrlArr[i].Split('=')[0];
+                if (name.Substring(name.LastIndexOf('?') + 1) == strParaName)
                 {
                     // Values are decoded as gb2312 regardless of the gateway's own encoding.
                     return HttpUtility.UrlDecode(containedUrlArr[i].Split('=')[1], System.Text.Encoding.GetEncoding("gb2312"));

@@ -3,26 +3,8 @@ using System.Runtime.Serialization;
 
 namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
 {
-    [Serializable]
-    [DataContract]
-    public class ChargeCallbackResult : PaymentResult
+    public partial class ChargeCallbackResult
     {
-        /// <summary>
-        /// Every string starts empty and Amount starts at "0", so a serialized result carries no
-        /// null text. The result defaults to Success with a URL redirect, so a caller that leaves
-        /// these fields unset reports success.
-        /// </summary>
-        public ChargeCallbackResult()
-            : base()
-        {
-            SOID = "";
-            OutSOID = "";
-            ResponseMode = Common.ResponseMode.UrlRedirect;
-            ResultType = ChargeCallbackResultType.Success;
-            ResultMessage = "";
-            ShowUrl = "";
-            Amount = "0";
-        }
 
         #region DataMember
 
@@ -31,12 +13,6 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
         /// </summary>
         [DataMember]
         public string SOID { get; set; }
-
-        /// <summary>
-        /// 网关支付请求外部订单ID
-        /// </summary>
-        [DataMember]
-        public string OutSOID { get; set; }
 
         [DataMember]
         public Common.ResponseMode ResponseMode { get; set; }

@@ -10,7 +10,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
     /// </summary>
     [Serializable]
     [DataContract]
-    public class ChargeCallbackResult:PaymentResult
+    public partial class ChargeCallbackResult:PaymentResult
     {
         public ChargeCallbackResult()
         {
@@ -20,12 +20,24 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
             this.PayAmount = 0;
             this.CurrencyCode = CurrencyCode.CNY;
             this.Purchaser = "";
-            this.PayResultType = PaymentResultType.Success;
+            this.PayResultType = ChargeCallbackResultType.Success;
             this.PayResultMessage = "";
+            // Every string starts empty and Amount starts at "0", so a serialized result carries no
+            // null text. The result defaults to Success with a URL redirect, so a caller that leaves
+            // these fields unset reports success.
+            SOID = "";
+            ResponseMode = Common.ResponseMode.UrlRedirect;
+            ResultType = ChargeCallbackResultType.Success;
+            ResultMessage = "";
+            ShowUrl = "";
+            Amount = "0";
         }
 
         #region DataMembers
 
+        /// <summary>
+        /// 网关支付请求外部订单ID
+        /// </summary>
         [DataMember]
         public string OutSOID { get; set; }
 
@@ -39,7 +51,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
         public string Purchaser { get; set; }
 
         [DataMember]
-        public PaymentResultType PayResultType { get; set; }
+        public ChargeCallbackResultType PayResultType { get; set; }
 
         [DataMember]
         public string PayResultMessage { get; set; }

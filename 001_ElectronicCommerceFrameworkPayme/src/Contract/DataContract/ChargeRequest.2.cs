@@ -4,29 +4,9 @@ using ElectronicCommerce.Framework.Payment.Contract.DataContract.Order;
 
 namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
 {
-	[DataContract]
-	[Serializable]
-	public class ChargeRequest : PaymentRequest
+	public partial class ChargeRequest
 	{
 	    [DataMember]
 		public SalesOrder Order { get; set; }
-        
-		/// <summary>
-		/// Chains to the two-argument constructor so Order is never null on a new request.
-		/// </summary>
-		public ChargeRequest():this("","")
-		{
-			
-		}
-
-        public ChargeRequest(string paymentName)
-            : this(paymentName, "")
-		{
-		}
-
-		public ChargeRequest(string paymentName, string gatewayAddress):base(paymentName,gatewayAddress)
-		{
-		    Order = new SalesOrder();
-		}
 	}
 }

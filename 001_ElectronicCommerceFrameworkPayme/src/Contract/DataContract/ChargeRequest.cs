@@ -11,7 +11,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
     /// </summary>
     [Serializable]
     [DataContract]
-    public class ChargeRequest : PaymentRequest
+    public partial class ChargeRequest : PaymentRequest
     {
         public ChargeRequest()
             : this("", "") { }
@@ -21,6 +21,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract
             : base(paymentName, gatewayAddress)
         {
             this.SalesOrder = new SalesOrder();
+            this.Order = new SalesOrder();
         }
 
         #region DataMembers

@@ -6,22 +6,9 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract.Common
     /// One payment option as shown to the buyer, together with its fee rate and whether it is
     /// active.
     /// </summary>
-    [DataContract]
-    public class PaymentMethod
+    public partial class PaymentMethod
     {
         #region DataMember
-
-        /// <summary>
-        /// 支付方式Code
-        /// </summary>
-        [DataMember]
-        public string Code { get; set; }
-
-        /// <summary>
-        /// 支付方式名称
-        /// </summary>
-        [DataMember]
-        public string Name { get; set; }
 
         /// <summary>
         /// 支付方式广告、提示

@@ -6,7 +6,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract.Common
     /// 支付方式
     /// </summary>
     [DataContract]
-    public class PaymentMethod
+    public partial class PaymentMethod
     {
         /// <summary>
         /// 支付方式编码

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using ElectronicCommerce.Framework.Payment.Contract.DataContract.Common;
 
@@ -8,7 +9,7 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract.Refund
     /// currency starts as CNY.
     /// </summary>
     [DataContract]
-    public class RefundInfo
+    public partial class RefundInfo
     {
         public RefundInfo()
         {
@@ -16,6 +17,9 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract.Refund
             this.ReasonDesc = "";
             this.RefundAmount = 0;
             this.CurrencyCode = CurrencyCode.CNY;
+            // The refund date defaults to local time at creation, not to when the refund is done.
+            this.SOID = "";
+            this.RefundDate = DateTime.Now;
         }
 
 
@@ -23,13 +27,22 @@ namespace ElectronicCommerce.Framework.Payment.Contract.DataContract.Refund
         public string OutSOID { get; set; }
 
 
+        /// <summary>
+        /// 退款原因
+        /// </summary>
         [DataMember]
         public string ReasonDesc { get; set; }
 
 
+        /// <summary>
+        /// 退款总金额
+        /// </summary>
         [DataMember]
         public decimal RefundAmount { get; set; }
 
+        /// <summary>
+        /// 退款币种
+        /// </summary>
         [DataMember]
         public CurrencyCode CurrencyCode { get; set; }
     }
