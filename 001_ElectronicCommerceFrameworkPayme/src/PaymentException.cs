@@ -8,6 +8,7 @@ namespace ElectronicCommerce.Framework.Payment
     /// Payment error that carries a PaymentExceptionType, which survives serialization across app
     /// domains.
     /// </summary>
+    [Serializable]
     public class PaymentException:Exception
     {
         public PaymentExceptionType ExceptionType { get; private set; }
