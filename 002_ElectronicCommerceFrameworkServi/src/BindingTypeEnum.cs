@@ -3,7 +3,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF
     /// <summary>
     /// 绑定类型
     /// </summary>
-    enum BindingTypeEnum
+    public enum BindingTypeEnum
     {
         /// <summary>
         /// BasicHttpBinding

@@ -93,9 +93,11 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
             binding.UseActiveDirectory = bindingMsg.useActiveDirectory;
             binding.UseMsmqTracing = bindingMsg.useMsmqTracing;
             binding.UseSourceJournal = bindingMsg.useSourceJournal;
-            // Security goes last, and unlike the other handlers it runs without a null check, so
-            // the XML must always carry a security element.
-            TranNetMsmqSecurity(bindingMsg, binding);
+            // Security goes last; without a security element the default security stays in place.
+            if (bindingMsg.security != null)
+            {
+                TranNetMsmqSecurity(bindingMsg, binding);
+            }
             return binding;
         }
 
@@ -114,10 +116,11 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                 case NetMsmqBindingMsgSecurityMode.Message:
                     {
                         binding.Security.Mode = NetMsmqSecurityMode.Message;
-                        // Convert.ChangeType succeeds only if the source already is a
-                        // SecurityAlgorithmSuite or can convert itself to one; otherwise it
-                        // throws. No null check is made here.
-                        binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                        // A null algorithm suite keeps the default suite.
+                        if (bindingMsg.security.message.algorithmSuite != null)
+                        {
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
+                        }
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         break;
                     }
@@ -133,7 +136,10 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                 case NetMsmqBindingMsgSecurityMode.Both:
                     {
                         binding.Security.Mode = NetMsmqSecurityMode.Both;
-                        binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                        if (bindingMsg.security.message.algorithmSuite != null)
+                        {
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
+                        }
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         binding.Security.Transport.MsmqAuthenticationMode = (MsmqAuthenticationMode)bindingMsg.security.transport.msmqAuthenticationMode;
                         binding.Security.Transport.MsmqEncryptionAlgorithm = (MsmqEncryptionAlgorithm)bindingMsg.security.transport.msmqEncryptionAlgorithm;

@@ -120,11 +120,11 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                 case NetTcpBindingMsgSecurityMode.Message:
                     {
                         binding.Security.Mode = SecurityMode.Message;
-                        // A null algorithm suite keeps the default suite. A non-null value must be
-                        // convertible by Convert.ChangeType or it throws.
+                        // A null algorithm suite keeps the default suite. A non-null value is named
+                        // as in WCF configuration.
                         if (bindingMsg.security.message.algorithmSuite != null)
                         {
-                            binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
                         }
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         break;
@@ -141,7 +141,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                         binding.Security.Mode = SecurityMode.TransportWithMessageCredential;
                         if (bindingMsg.security.message.algorithmSuite != null)
                         {
-                            binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
                         }
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         binding.Security.Transport.ClientCredentialType = (TcpClientCredentialType)bindingMsg.security.transport.clientCredentialType;

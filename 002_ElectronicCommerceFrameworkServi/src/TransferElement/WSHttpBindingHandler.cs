@@ -116,11 +116,11 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                 case WSHttpBindingMsgSecurityMode.Message:
                     {
                         binding.Security.Mode = SecurityMode.Message;
-                        // A null suite leaves the default algorithm suite; a present one must
-                        // convert through Convert.ChangeType or it throws.
+                        // A null suite leaves the default algorithm suite; a present one is named as
+                        // in WCF configuration.
                         if (bindingMsg.security.message.algorithmSuite != null)
                         {
-                            binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
                         }                        
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         binding.Security.Message.EstablishSecurityContext = bindingMsg.security.message.establishSecurityContext;
@@ -144,7 +144,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
                         binding.Security.Mode = SecurityMode.TransportWithMessageCredential;
                         if (bindingMsg.security.message.algorithmSuite != null)
                         {
-                            binding.Security.Message.AlgorithmSuite = (System.ServiceModel.Security.SecurityAlgorithmSuite)Convert.ChangeType(bindingMsg.security.message.algorithmSuite, typeof(System.ServiceModel.Security.SecurityAlgorithmSuite));
+                            binding.Security.Message.AlgorithmSuite = SecurityAlgorithmSuites.Parse(bindingMsg.security.message.algorithmSuite);
                         }
                         binding.Security.Message.ClientCredentialType = (MessageCredentialType)bindingMsg.security.message.clientCredentialType;
                         binding.Security.Message.EstablishSecurityContext = bindingMsg.security.message.establishSecurityContext;
