@@ -31,7 +31,7 @@ namespace ElectronicCommerce.Framework.Tests
         public void PaymentMethodsAreListedFromPaymentsConfig()
         {
             var methods = new PaymentMethodService().GetPaymentMethods();
-            Assert.Equal(new[] { "TestGet", "TestPost", "TestEnv", "BadType", "NotService" }, methods.Select(m => m.Code));
+            Assert.Equal(new[] { "TestGet", "TestPost", "TestEnv", "WcfGet", "WcfPost", "BadType", "NotService" }, methods.Select(m => m.Code));
             Assert.Equal("测试网关GET", methods[0].Name);
             Assert.Equal(0.02m, methods[1].PayRate);
             Assert.False(methods[1].IsActive);

@@ -1,9 +1,11 @@
 using System.Collections.Specialized;
+using System.Text;
 using System.Globalization;
 using ElectronicCommerce.Framework.Payment.Contract.DataContract;
 using ElectronicCommerce.Framework.Payment.Contract.ServiceContract;
 using ElectronicCommerce.Framework.Payment.PayEntry;
 using ElectronicCommerce.Framework.Payment.Utility;
+using ElectronicCommerce.Framework.Web.ResourceManagement;
 
 namespace ElectronicCommerce.Framework.Tests
 {
@@ -68,6 +70,22 @@ namespace ElectronicCommerce.Framework.Tests
                 RefundAmount = decimal.Parse(FormatQueryString.GetQueryString("amount", reply), CultureInfo.InvariantCulture),
                 ResponseText = reply
             };
+        }
+    }
+
+    /// <summary>
+    /// The entry for charges over WCF, where no HttpContext is current: it returns the request with
+    /// RequestText set, the gateway URL or the form, and writes no response.
+    /// </summary>
+    public class TestWcfPayEntry : TestPayEntry
+    {
+        public override ChargeRequest Charge(ChargeRequest request)
+        {
+            request.Gateway.Address = TestWeb.GatewayUrl;
+            request.RequestText = request.Gateway.RequestType == GatewayRequestType.HttpGet
+                ? new UrlBuilder(Encoding.GetEncoding(request.ContentEncoding)).BuildUrl(request.Gateway.Address, GetServiceParams(request))
+                : FormHelper.CreateForm(FormHelper.CreateHiddenField("order_id", request.SalesOrder.SOID), request.Gateway.Address);
+            return request;
         }
     }
 }

@@ -2,8 +2,11 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.ServiceModel;
 using System.Threading;
 using System.Web;
+using ElectronicCommerce.Framework.Payment.Contract.ServiceContract;
+using ElectronicCommerce.Framework.Payment.Service;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,8 +14,9 @@ using Xunit;
 namespace ElectronicCommerce.Framework.Tests
 {
     /// <summary>
-    /// Test helpers: a hand-made HttpContext, and a gateway on 127.0.0.1 whose reply is
-    /// "method=" and the request's method, then '&amp;' and its query or body.
+    /// Test helpers: a hand-made HttpContext; a gateway on 127.0.0.1 whose reply is "method=" and
+    /// the request's method, then '&amp;' and its query or body; and the payment services hosted
+    /// with BasicHttpBinding on the port that ServiceBroker.config names.
     /// </summary>
     internal static class TestWeb
     {
@@ -61,6 +65,26 @@ namespace ElectronicCommerce.Framework.Tests
                 }
             }) { IsBackground = true }.Start();
             return url;
+        }
+
+        private static readonly Lazy<bool> services = new Lazy<bool>(() =>
+        {
+            Host(typeof(PaymentService), typeof(IPaymentService));
+            Host(typeof(PaymentMethodService), typeof(IPaymentMethodService));
+            return true;
+        });
+
+        public static EndpointAddress ServiceAddress(string service)
+        {
+            bool started = services.Value;
+            return new EndpointAddress("http://127.0.0.1:18733/" + service);
+        }
+
+        private static void Host(Type service, Type contract)
+        {
+            ServiceHost host = new ServiceHost(service);
+            host.AddServiceEndpoint(contract, new BasicHttpBinding(), "http://127.0.0.1:18733/" + service.Name);
+            host.Open();
         }
     }
 }
