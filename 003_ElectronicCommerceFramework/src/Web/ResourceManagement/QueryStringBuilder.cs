@@ -6,7 +6,8 @@ namespace ElectronicCommerce.Framework.Web.ResourceManagement
 {
     /// <summary>
     /// Writes name=value pairs joined with '&amp;', each name and value URL-encoded in the given
-    /// encoding. A name with several values gives one pair for each.
+    /// encoding. A name with several values gets them joined with commas, as the collection gives
+    /// them.
     /// </summary>
     public class QueryStringBuilder
     {
@@ -24,14 +25,11 @@ namespace ElectronicCommerce.Framework.Web.ResourceManagement
             StringBuilder builder = new StringBuilder();
             foreach (string name in parameters)
             {
-                foreach (string value in parameters.GetValues(name))
+                if (builder.Length > 0)
                 {
-                    if (builder.Length > 0)
-                    {
-                        builder.Append('&');
-                    }
-                    builder.Append(HttpUtility.UrlEncode(name, encoding)).Append('=').Append(HttpUtility.UrlEncode(value, encoding));
+                    builder.Append('&');
                 }
+                builder.Append(HttpUtility.UrlEncode(name, encoding)).Append('=').Append(HttpUtility.UrlEncode(parameters[name], encoding));
             }
             return builder.ToString();
         }
