@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Specialized;
+using System.Net;
 using System.Text;
+using ElectronicCommerce.Framework.Payment;
 using ElectronicCommerce.Framework.Payment.Utility;
 using Xunit;
 
@@ -15,6 +17,14 @@ namespace ElectronicCommerce.Framework.Tests
         {
             NameValueCollection parameters = new NameValueCollection { { "a", "1" }, { "b", "x y" } };
             Assert.Equal("method=" + method + "&a=1&b=x+y", HttpUtils.SendSyncRequest(TestWeb.GatewayUrl, parameters, method, Encoding.UTF8));
+            Assert.Equal("method=" + method + "&", HttpUtils.SendSyncRequest(TestWeb.GatewayUrl, (string)null, method, Encoding.UTF8));
+        }
+
+        [Fact]
+        public void SendSyncRequestThrowsWhenTheGatewayFails()
+        {
+            PaymentException ex = Assert.Throws<PaymentException>(() => HttpUtils.SendSyncRequest(TestWeb.GatewayUrl.Replace("/gateway/", "/none/"), "a=1"));
+            Assert.IsType<WebException>(ex.InnerException);
         }
 
         private class Order

@@ -49,17 +49,15 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 		{
 			string result = "";
 
-			// An empty URL returns null, while failures further on return the exception message as
-			// text.
+			// An empty URL returns null, while failures further on throw a PaymentException that
+			// holds the error.
 			if (url == null || url == "")
 			{
 				return null;
 			}
 
-		    if (!string.IsNullOrEmpty(queryString))
-		    {
-		        queryString = queryString.TrimStart('?');
-		    }
+		    // A null query is sent as an empty one.
+		    queryString = (queryString ?? string.Empty).TrimStart('?');
 
 		    if (string.IsNullOrEmpty(httpMethod))
 		    {
@@ -87,20 +85,29 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 				// The body is encoded with the same encoding used to read the reply.
 				byte[] by = contentEncoding.GetBytes(queryString);
                 webRequest.ContentLength = by.Length;
-				Stream stream = webRequest.GetRequestStream();
-				stream.Write(by,0,by.Length);
-				stream.Close();
+				using (Stream stream = webRequest.GetRequestStream())
+				{
+					stream.Write(by,0,by.Length);
+				}
+			}
+			else
+			{
+				throw new ArgumentOutOfRangeException("httpMethod", httpMethod, "GET or POST");
 			}
             
 			try
 			{
-				// Errors are returned as the exception message in place of the gateway reply, so
-				// callers cannot tell them apart by type.
-				result = new StreamReader(webRequest.GetResponse().GetResponseStream(), contentEncoding).ReadToEnd();
+				// The response is disposed so its connection goes back to the pool.
+				using (WebResponse response = webRequest.GetResponse())
+				using (StreamReader reader = new StreamReader(response.GetResponseStream(), contentEncoding))
+				{
+					result = reader.ReadToEnd();
+				}
 			}
 			catch (Exception ex)
 			{
-				result = ex.Message;
+				// A network error, timeout or error status is no gateway reply.
+				throw new PaymentException(PaymentExceptionType.UnKnownFail, ex.Message, ex);
 			}
 			return result;
 		}
