@@ -14,7 +14,7 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 		/// string.Format.
 		/// </summary>
 		private static readonly string HTML_HEAD = "<html><head><title>正在与支付网关通信,请不要关闭或刷新浏览器...</title></head><body style='text-align:center;'>";
-        private static readonly string HTML_HEAD_WITH_ENCODING = "<html><head><title>正在与支付网关通信,请不要关闭或刷新浏览器...</title><meta name=\"Content-Type\" content=\"text/html; charset={0}\" /></head><body style='text-align:center;'>";
+        private static readonly string HTML_HEAD_WITH_ENCODING = "<html><head><title>正在与支付网关通信,请不要关闭或刷新浏览器...</title><meta http-equiv=\"Content-Type\" content=\"text/html; charset={0}\" /></head><body style='text-align:center;'>";
 		private static readonly string HTML_CONTENT = "<div style='font-family:宋体 Arial Verdana;margin-top:80px;background-color:#FFFFEE;background-position:20px 20px;background-repeat:no-repeat;border:1px solid #FFF0A8;font-size:14px;height:120px;min-height:100px;padding:20px 20px 30px;width:80%;font-weight:bold;'><h1>正在与支付网关通信,请不要关闭或刷新浏览器.....</h1></div>";
 		private static readonly string HTML_FOOTER = "</body></html>";
 		private static readonly string HTML_FORMAT_FORM = "<form id=\"payform\" name=\"payform\" action=\"{0}\" method=\"POST\">{1}</form>";
