@@ -716,8 +716,8 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage {
         /// of the platform enum.
         /// </summary>
         public BasicHttpBindingSecurity() {
-            System.ServiceModel.BasicHttpBinding _BinardDefault = new System.ServiceModel.BasicHttpBinding();
-            this.modeField = ((BasicHttpBindingSecurityMode)(_BinardDefault.Security.Mode));
+            System.ServiceModel.BasicHttpBinding _BasicHttpBindingDefault = new System.ServiceModel.BasicHttpBinding();
+            this.modeField = ((BasicHttpBindingSecurityMode)(_BasicHttpBindingDefault.Security.Mode));
         }
         
         /// <summary>
@@ -861,10 +861,10 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage {
         /// when assigned.
         /// </summary>
         public BasicHttpBindingSecurityMessage() {
-            System.ServiceModel.BasicHttpBinding _BinardDefault = new System.ServiceModel.BasicHttpBinding();
+            System.ServiceModel.BasicHttpBinding _BasicHttpBindingDefault = new System.ServiceModel.BasicHttpBinding();
             // A numeric cast between enums. It depends on the local member values lining up with
             // the platform credential-type enum.
-            this.clientCredentialTypeField = ((BasicHttpBindingSecurityMessageClientCredentialType)(_BinardDefault.Security.Message.ClientCredentialType));
+            this.clientCredentialTypeField = ((BasicHttpBindingSecurityMessageClientCredentialType)(_BasicHttpBindingDefault.Security.Message.ClientCredentialType));
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]

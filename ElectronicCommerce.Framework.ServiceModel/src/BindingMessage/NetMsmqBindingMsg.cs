@@ -182,7 +182,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage
 
         #endregion
 
-        #region Public PRoperties
+        #region Public Properties
 
         /// <summary>
         /// The element name and type are fixed here. The nested class is anonymous, so only this

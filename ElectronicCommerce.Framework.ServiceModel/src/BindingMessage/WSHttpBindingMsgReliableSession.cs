@@ -48,14 +48,14 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage
 
         public WSHttpBindingMsgReliableSession()
         {
-            System.ServiceModel.WSHttpBinding defData = new System.ServiceModel.WSHttpBinding();
+            System.ServiceModel.WSHttpBinding defBinding = new System.ServiceModel.WSHttpBinding();
             // Defaults come from a freshly built WSHttpBinding, so an object that is created and
             // never deserialized mirrors the platform's reliable session settings rather than
             // false for both flags.
-            this.enabledField = defData.ReliableSession.Enabled;
+            this.enabledField = defBinding.ReliableSession.Enabled;
             // This assigns through the property and not the field; both just store the value, so
             // the effect is the same as for enabledField above.
-            this.ordered = defData.ReliableSession.Ordered;
+            this.ordered = defBinding.ReliableSession.Ordered;
         }
 
         /// <summary>

@@ -43,11 +43,11 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage
         {
             // A throwaway WSHttpBinding supplies the default security mode, so a new object
             // reflects the platform default and not the first enum member.
-            System.ServiceModel.WSHttpBinding defData = new System.ServiceModel.WSHttpBinding();
+            System.ServiceModel.WSHttpBinding defBinding = new System.ServiceModel.WSHttpBinding();
             // The cast goes by number, so it relies on WSHttpBindingMsgSecurityMode keeping the
             // same member order as the platform's SecurityMode; reordering or inserting members
             // would quietly map to the wrong mode.
-            this.mode = (WSHttpBindingMsgSecurityMode)defData.Security.Mode;
+            this.mode = (WSHttpBindingMsgSecurityMode)defBinding.Security.Mode;
         }
 
         /// <remarks/>

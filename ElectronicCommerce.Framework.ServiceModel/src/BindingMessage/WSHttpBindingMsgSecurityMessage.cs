@@ -51,15 +51,15 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage
         {
             // Every default here comes from a new WSHttpBinding, so these values track the
             // platform defaults instead of the C# defaults of None and false.
-            System.ServiceModel.WSHttpBinding defData = new System.ServiceModel.WSHttpBinding();
+            System.ServiceModel.WSHttpBinding defBinding = new System.ServiceModel.WSHttpBinding();
             // This is a numeric cast onto the local enum, so
             // WSHttpBindingMsgSecurityMessageClientCredentialType has to keep the platform's
             // member order; a missing or shifted member would produce an unnamed or wrong value.
-            this.clientCredentialType = (WSHttpBindingMsgSecurityMessageClientCredentialType)defData.Security.Message.ClientCredentialType;
+            this.clientCredentialType = (WSHttpBindingMsgSecurityMessageClientCredentialType)defBinding.Security.Message.ClientCredentialType;
             // The Specified flags are left false here, so these defaults stay in memory but are
             // not written when the object is serialized.
-            this.establishSecurityContext = defData.Security.Message.EstablishSecurityContext;
-            this.negotiateServiceCredential = defData.Security.Message.NegotiateServiceCredential;
+            this.establishSecurityContext = defBinding.Security.Message.EstablishSecurityContext;
+            this.negotiateServiceCredential = defBinding.Security.Message.NegotiateServiceCredential;
         }
 
         /// <remarks/>

@@ -44,13 +44,13 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.BindingMessage
         {
             // The transport credential defaults are read from a new WSHttpBinding, so callers get
             // platform defaults without stating them.
-            System.ServiceModel.WSHttpBinding defData = new System.ServiceModel.WSHttpBinding();
+            System.ServiceModel.WSHttpBinding defBinding = new System.ServiceModel.WSHttpBinding();
             // The cast is by number, so WSHttpBindingMsgSecurityTransportClientCredentialType must
             // keep the same member order as the platform's HttpClientCredentialType.
-            this.clientCredentialType = (WSHttpBindingMsgSecurityTransportClientCredentialType)defData.Security.Transport.ClientCredentialType;
+            this.clientCredentialType = (WSHttpBindingMsgSecurityTransportClientCredentialType)defBinding.Security.Transport.ClientCredentialType;
             // In the same way, WSHttpBindingMsgSecurityTransportProxyCredentialType must stay
             // aligned by value with the platform's HttpProxyCredentialType.
-            this.proxyCredentialType = (WSHttpBindingMsgSecurityTransportProxyCredentialType)defData.Security.Transport.ProxyCredentialType;
+            this.proxyCredentialType = (WSHttpBindingMsgSecurityTransportProxyCredentialType)defBinding.Security.Transport.ProxyCredentialType;
         }
 
         /// <remarks/>

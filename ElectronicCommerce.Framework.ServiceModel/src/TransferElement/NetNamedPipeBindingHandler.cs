@@ -74,7 +74,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
             // Without a security element the binding keeps its default security settings.
             if (bindingMsg.security != null)
             {
-                TranNetTcpSecurity(bindingMsg, binding);
+                TranNetNamedPipeSecurity(bindingMsg, binding);
             }
 
             return binding;
@@ -97,7 +97,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
         /// Only None and Transport are mapped; any other mode turns security off. Transport mode
         /// needs the transport sub-element, or a NullReferenceException is thrown.
         /// </summary>
-        private void TranNetTcpSecurity(NetNamedPipeBindingMsg bindingMsg, NetNamedPipeBinding binding)
+        private void TranNetNamedPipeSecurity(NetNamedPipeBindingMsg bindingMsg, NetNamedPipeBinding binding)
         {
             switch (bindingMsg.security.mode)
             {
@@ -123,7 +123,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
 
         public string GetAddress(string templateAddress)
         {
-            return string.Format(@"net.pipe://{0}", templateAddress); ;
+            return string.Format(@"net.pipe://{0}", templateAddress);
         }
     }
 }

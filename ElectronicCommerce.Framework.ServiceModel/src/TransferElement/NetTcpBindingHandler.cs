@@ -160,7 +160,7 @@ namespace ElectronicCommerce.Framework.ServiceModel.WCF.TransferElement
 
         public string GetAddress(string templateAddress)
         {
-            return string.Format(@"net.tcp://{0}", templateAddress); ;
+            return string.Format(@"net.tcp://{0}", templateAddress);
         }
     }
 }
