@@ -25,10 +25,10 @@ namespace ElectronicCommerce.Framework.Payment
             this.ExceptionType = exceptionType;
         }
 
-        public PaymentException(PaymentExceptionType excptionType, string message, Exception inner)
+        public PaymentException(PaymentExceptionType exceptionType, string message, Exception inner)
             : base(message, inner)
         {
-            this.ExceptionType = excptionType;
+            this.ExceptionType = exceptionType;
         }
 
         /// <summary>
