@@ -27,24 +27,19 @@ namespace ElectronicCommerce.Framework.Payment.Service
             List<PaymentMethod> paymentMethodList = new List<PaymentMethod>();
 
             PaymentModeCollection modeList = ConfigManager.GetConfig<PaymentConfig>().PaymentModes;
-            // This tests the new list, which is never null, so modeList is iterated without a null
-            // check.
-            if (paymentMethodList != null)
+            // Order follows the configuration, and an empty PaymentModes section yields an empty
+            // list.
+            foreach (PaymentMode mode in modeList)
             {
-                // Order follows the configuration, and an empty PaymentModes section yields an
-                // empty list.
-                foreach (PaymentMode mode in modeList)
+                paymentMethodList.Add(new PaymentMethod()
                 {
-                    paymentMethodList.Add(new PaymentMethod()
-                    {
-                        Code = mode.Code,
-                        Name = mode.Name,
-                        Description = mode.Description,
-                        PayRate = mode.PayRate,
-                        IsOnlinePay = mode.IsOnlinePay,
-                        IsActive = mode.IsActive
-                    });
-                }
+                    Code = mode.Code,
+                    Name = mode.Name,
+                    Description = mode.Description,
+                    PayRate = mode.PayRate,
+                    IsOnlinePay = mode.IsOnlinePay,
+                    IsActive = mode.IsActive
+                });
             }
             return paymentMethodList;
         }

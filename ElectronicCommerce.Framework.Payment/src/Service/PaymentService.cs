@@ -29,20 +29,17 @@ namespace ElectronicCommerce.Framework.Payment.Service
             List<PaymentMethod> paymentMethodList = new List<PaymentMethod>();
 
             PaymentModeCollection modeList = ConfigManager.GetConfig<PaymentConfig>().PaymentModes;
-            if (paymentMethodList != null)
+            foreach (PaymentMode mode in modeList)
             {
-                foreach (PaymentMode mode in modeList)
+                paymentMethodList.Add(new PaymentMethod()
                 {
-                    paymentMethodList.Add(new PaymentMethod()
-                    {
-                        Code = mode.Code,
-                        Name = mode.Name,
-                        Description = mode.Description,
-                        PayRate = mode.PayRate,
-                        IsOnlinePay = mode.IsOnlinePay,
-                        IsActive = mode.IsActive
-                    });
-                }
+                    Code = mode.Code,
+                    Name = mode.Name,
+                    Description = mode.Description,
+                    PayRate = mode.PayRate,
+                    IsOnlinePay = mode.IsOnlinePay,
+                    IsActive = mode.IsActive
+                });
             }
 
             return paymentMethodList;
