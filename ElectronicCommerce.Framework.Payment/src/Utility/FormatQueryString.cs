@@ -37,13 +37,13 @@ namespace ElectronicCommerce.Framework.Payment.Utility
         ///</summary>
         ///<param name="strParaName">参数名称</param>
         ///<param name="strUrl">指定的Url</param>
-        ///<param name="strSplitChar">分隔符</param>
+        ///<param name="splitChar">分隔符</param>
         ///<returns></returns>
-        public static string GetQueryString(string strParaName, string strUrl, char strSplitChar)
+        public static string GetQueryString(string strParaName, string strUrl, char splitChar)
         {
             // A URL or query split on '&'; the value is taken from the first piece whose name, after
             // any '?', is the one asked for.
-            string[] containedUrlArr = strUrl.Split(strSplitChar);
+            string[] containedUrlArr = strUrl.Split(splitChar);
             for (int i = 0; i < containedUrlArr.Length; i++)
             {
                 string name = containedUrlArr[i].Split('=')[0];

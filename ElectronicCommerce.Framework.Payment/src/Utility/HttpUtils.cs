@@ -83,11 +83,11 @@ namespace ElectronicCommerce.Framework.Payment.Utility
 				webRequest.Method = "POST";
 				webRequest.ContentType = "application/x-www-form-urlencoded";
 				// The body is encoded with the same encoding used to read the reply.
-				byte[] by = contentEncoding.GetBytes(queryString);
-                webRequest.ContentLength = by.Length;
+				byte[] body = contentEncoding.GetBytes(queryString);
+                webRequest.ContentLength = body.Length;
 				using (Stream stream = webRequest.GetRequestStream())
 				{
-					stream.Write(by,0,by.Length);
+					stream.Write(body,0,body.Length);
 				}
 			}
 			else
